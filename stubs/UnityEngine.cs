@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine: only the members that the splash script uses.
+// Plain stand-in for the Unity engine: only the members the splash script uses.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -70,7 +70,7 @@ namespace UnityEngine
 
 		public static void SetFloat(string key, float value)
 		{
-			SetString(key, value.ToString());
+			SetString(key, FormattableString.Invariant($"{value}"));
 		}
 
 		public static string GetString(string key, string defaultValue)
