@@ -7,9 +7,6 @@ using System.Collections.Generic;
 /// gallery after a short delay.
 /// </summary>
 public class splashScreen : MonoBehaviour {
-    public splashScreen()
-    {
-    }
     IEnumerator Dogadjaj()
     {
         // Waits 0.7 seconds before switching scenes.
